@@ -1,0 +1,12 @@
+namespace UnityStandardAssets.ImageEffects
+{
+	/// <summary>
+	/// Explicit values keep saved settings stable if the entries are reordered.
+	/// </summary>
+	public enum BloomScreenBlendMode
+	{
+		Screen = 0,
+		Add = 1,
+	}
+
+}
