@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class ScoreManager : MonoBehaviour
+{
+
+	public static int score;
+}
