@@ -20,7 +20,8 @@ managerGO.SendMessage ("Start");
 dogGO.SendMessage ("Start");
 gunGO.SendMessage ("Start");
 
-for (int shot = 0; shot < int.Parse (args[1]); shot++)
+int shots = int.Parse (args[1]);
+for (int shot = 0; shot < shots; shot++)
 	dog.TakeDamage (gun.damagePerShot, new Vector3 ());
 
 Console.WriteLine ("gun found its Animator: " + (gun.anim != null));
