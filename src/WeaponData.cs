@@ -18,8 +18,7 @@ public class WeaponData : MonoBehaviour {
 
 		// Replaces any Animator set in the Inspector; becomes null when this GameObject has no
 		// Animator.
-		anim = GetComponent<Animator>
-			();
+		anim = GetComponent<Animator> ();
 	}
 
 	void Update(){
